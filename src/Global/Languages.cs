@@ -1,0 +1,8 @@
+namespace SharedKernel.Global
+{
+    public enum Languages
+    {
+        Arabic,
+        English
+    }
+}
